@@ -57,7 +57,7 @@ namespace BRITETO.Printer
         /// for that model. Like every other list, each entry must be followed by a comma, including
         /// the last one.
         /// </summary>
-        public static string CheckProtocol = "DP-24,DP-34,AK760,DP-24,HD58,LPQ58,Q21,HY58,HD80,LPQ80,Q31,HY80,LP58B,L-2,L-3,SMP-L258,SMP-L380,";
+        public static string CheckProtocol = "DP-24,DP-34,AK760,DP-24,HD58,LPQ58,Q21,HY58,HD80,LPQ80,Q31,HY80,L-2,L-3,SMP-L258,SMP-L380,";
 
 
         /// <summary>

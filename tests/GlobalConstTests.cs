@@ -112,5 +112,11 @@ namespace BRITETO.Printer.Tests
                 Assert.True(list == "" || list.EndsWith(","), field.Name + " does not end with a comma");
             }
         }
+
+        [Fact]
+        public void CheckProtocolHoldsTheEntriesOfLpqSerialInOrder()
+        {
+            Assert.Equal(Entries(GlobalConst.LPQ_Serial), Entries(GlobalConst.CheckProtocol));
+        }
     }
 }
