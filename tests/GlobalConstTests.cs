@@ -99,8 +99,9 @@ namespace BRITETO.Printer.Tests
         }
 
         /// <summary>
-        /// A list that reads a field declared below it reads null while the class starts,
+        /// A list set to a field declared below it is still null while the class starts,
         /// and two lists joined without a comma run their edge entries together.
+        /// (A list joined with such a field only loses its entries: HoldsAll catches that.)
         /// </summary>
         [Fact]
         public void EveryListIsSetAndEndsWithAComma()
