@@ -821,9 +821,9 @@ namespace BRITETO.Printer
         public static string CutCMD_MPT725 = "KT312,PT723C,MPT725,";
 
         /// <summary>
-        /// K144HSO使用的CutCMD1Byte命令已经被征用，改用其他命令
+        /// K144HS0使用的CutCMD1Byte命令已经被征用，改用其他命令
         /// </summary>
-        public static string CutCMD_K144HSO = "K144HSO,";
+        public static string CutCMD_K144HSO = "K144HS0,";
 
         /// <summary>
         /// 有两种协议的打印机

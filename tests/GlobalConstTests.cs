@@ -49,6 +49,7 @@ namespace BRITETO.Printer.Tests
             Assert.True(Holds(GlobalConst.HaveCuter, "TP806"));
             Assert.False(Holds(GlobalConst.Use58mm, "TP806"));
             HoldsAll(GlobalConst.LPT_Read_Support_Series, GlobalConst.TP_Serial);
+            HoldsAll(GlobalConst.HaveCuter, GlobalConst.CutCMD_TP808, GlobalConst.CutCMD_MPT725, GlobalConst.CutCMD_K144HSO);
         }
 
         [Fact]
